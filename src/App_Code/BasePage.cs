@@ -1,0 +1,8 @@
+using System.Web.UI;
+
+namespace FT
+{
+    public class BasePage : Page
+    {
+    }
+}

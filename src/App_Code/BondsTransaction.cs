@@ -1,0 +1,16 @@
+using System;
+
+namespace FT.IPOBL
+{
+    public class BondsTransaction
+    {
+        public int          ApplicationNo;
+        public User         User;
+        public string       BondCode;
+        public int          PaymentMode;
+        public DateTime     ChequeDate;
+        public string       ChequeNo;
+        public string       MICRCode;
+        public string       ChequeBranch;
+    }
+}

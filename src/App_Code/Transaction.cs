@@ -1,0 +1,8 @@
+namespace FT.IPOBL
+{
+    public class Transaction
+    {
+        public string       IPOCode;
+        public int          BidMode;
+    }
+}

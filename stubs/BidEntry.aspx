@@ -1,4 +1,4 @@
-<%-- Stand-in for the larger program's bid entry page: puts the bid in its query into the session and opens the summary. --%>
+<%-- Stand-in for the larger program's bid entry page: puts the bid in its query into the session (BidConfirmTrans too with BidConfirm=Y) and opens the summary. --%>
 <%@ Page Language="C#" %>
 <%@ Import Namespace="FT.IPOBL" %>
 <script runat="server">
@@ -36,11 +36,16 @@
             objUser.IPOCategoryCode = GetNumber("IPOCategoryCode");
             objBond.User = objUser;
         }
-        Transaction objTrans = new Transaction();
-        objTrans.IPOCode = objQuery["IPOCode"];
-        objTrans.BidMode = GetNumber("BidMode");
+        objBond.IPOCode = objQuery["IPOCode"];
+        objBond.BidMode = GetNumber("BidMode");
         Session["BondConfirmTrans"] = objBond;
-        Session["BidConfirmTrans"] = objTrans;
+        if (objQuery["BidConfirm"] != null)
+        {
+            Transaction objTrans = new Transaction();
+            objTrans.IPOCode = objQuery["IPOCode"];
+            objTrans.BidMode = GetNumber("BidMode");
+            Session["BidConfirmTrans"] = objTrans;
+        }
         Response.Redirect("frmBidTransactionSummary.aspx", false);
     }
 </script>

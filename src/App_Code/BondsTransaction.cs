@@ -2,7 +2,7 @@ using System;
 
 namespace FT.IPOBL
 {
-    public class BondsTransaction
+    public class BondsTransaction : Transaction
     {
         public int          ApplicationNo;
         public User         User;

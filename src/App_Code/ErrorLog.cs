@@ -6,6 +6,8 @@ namespace FT.GenericBL
 {
     public class ErrorLog
     {
+        private static object objLock = new object();
+
         public static void WriteLog(string strPage, string strMethod, bool blnStackTrace, Exception ex)
         {
             string strFolder = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data");
@@ -14,8 +16,11 @@ namespace FT.GenericBL
             {
                 strLine += " " + ex.StackTrace.Replace(Environment.NewLine, " ");
             }
-            Directory.CreateDirectory(strFolder);
-            File.AppendAllText(Path.Combine(strFolder, "ErrorLog.txt"), strLine + Environment.NewLine);
+            lock (objLock)
+            {
+                Directory.CreateDirectory(strFolder);
+                File.AppendAllText(Path.Combine(strFolder, "ErrorLog.txt"), strLine + Environment.NewLine);
+            }
         }
     }
 }

@@ -169,7 +169,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
         string strIPOCode;
         string strBidMode;
         Transaction objTrans;
-        objTrans=(Transaction) Session["BidConfirmTrans"];
+        objTrans=(Transaction) (Session["BidConfirmTrans"] ?? Session["BondConfirmTrans"]);
         strIPOCode=objTrans.IPOCode;
         strBidMode=Convert.ToString(objTrans.BidMode);
        

@@ -156,7 +156,7 @@ public class IPO_frmBidTransactionNew : FT.BasePage
         }
         catch (Exception ex)
         {
-            FT.GenericBL.ErrorLog.WriteLog("frmBidTransactionSummary.aspx", "LoadBidDetails", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmBidTransactionSummary.aspx", "LoadBidDetails", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
             
         }
     }

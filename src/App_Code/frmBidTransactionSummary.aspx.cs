@@ -166,13 +166,8 @@ public class IPO_frmBidTransactionNew : FT.BasePage
     }
     protected void btnBack_Click(object sender, EventArgs e)
     {
-        string strIPOCode;
-        string strBidMode;
-        Transaction objTrans;
-        objTrans=(Transaction) (Session["BidConfirmTrans"] ?? Session["BondConfirmTrans"]);
-        strIPOCode=objTrans.IPOCode;
-        strBidMode=Convert.ToString(objTrans.BidMode);
+        Transaction objTrans=(Transaction) (Session["BidConfirmTrans"] ?? Session["BondConfirmTrans"]);
        
-        Response.Redirect("frmBidTransactionNew.aspx?IPOCode=" + strIPOCode + "&BidMode=" + strBidMode + "&Confirm=" + "'Y'", false);
+        Response.Redirect("frmBidTransactionNew.aspx?IPOCode=" + objTrans.IPOCode + "&BidMode=" + objTrans.BidMode + "&Confirm='Y'", false);
     }
 }

@@ -42,8 +42,8 @@
         if (objQuery["BidConfirm"] != null)
         {
             Transaction objTrans = new Transaction();
-            objTrans.IPOCode = objQuery["IPOCode"];
-            objTrans.BidMode = GetNumber("BidMode");
+            objTrans.IPOCode = objBond.IPOCode;
+            objTrans.BidMode = objBond.BidMode;
             Session["BidConfirmTrans"] = objTrans;
         }
         Response.Redirect("frmBidTransactionSummary.aspx", false);
